@@ -28,10 +28,9 @@ internal class MyType
 		prompt = numbers_pkg.string_of (numbers_pkg.make_string_value(" HAS INGRESADO TODOS LOS DATOS. ¿QUE POSICIÓN DESEAS CONSULTAR? "));
 		// The reply is passed as false, unlike the name and age prompts.
 		position = ada_runtime_pkg.prompt_dialog(prompt, false)._deep_clone();
-		bool invalid = numbers_pkg.Ogt(position, numbers_pkg.make_value__2(5d));
 		// Only a lookup in 1..5 is valid; below 1 or above 5 prints the error message instead of
 		// reading the arrays.
-		if (!invalid) {invalid = invalid | numbers_pkg.Olt(position, numbers_pkg.make_value__2(1d));}
+		bool invalid = numbers_pkg.Ogt(position, numbers_pkg.make_value__2(5d)) || numbers_pkg.Olt(position, numbers_pkg.make_value__2(1d));
 		if (invalid)
 		{
 			raptor.Runtime.consoleWriteln (numbers_pkg.msstring_image (numbers_pkg.make_string_value(" LA OPCIÓN QUE SELECCIONASTE NO EXISTE ")));
